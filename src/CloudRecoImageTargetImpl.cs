@@ -1,0 +1,19 @@
+using UnityEngine;
+
+/// <summary>
+/// Implementation of cloud image target class.
+/// This class is a part of the cloud recognition feature.
+/// </summary>
+public class CloudRecoImageTargetImpl : TrackableImpl, ImageTarget
+{
+    #region PUBLIC_METHODS
+    /// <summary>
+    /// Set new size of the cloud image target
+    /// </summary>
+    /// <param name="size">New image target size</ param>
+    public new void SetSize(Vector2 size)
+    {
+    }
+    #endregion // PUBLIC_METHODS
+
+}

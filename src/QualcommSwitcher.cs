@@ -1,0 +1,24 @@
+using UnityEngine;
+
+/// <summary>
+/// Static instance lets the static enable and disable calls reach the QCAR behaviour set in the
+/// inspector.
+/// </summary>
+public class QualcommSwitcher : MonoBehaviour 
+{
+
+    private static QualcommSwitcher instance;
+    public QCARBehaviour qcarBehaviour;
+    
+    public void Start()
+    {
+    }
+
+    public static void EnableQualcomm()
+    {
+    }
+    
+    public static void DisableQualcomm()
+    {
+    }
+}
