@@ -4,7 +4,7 @@ using UnityEngine;
 /// Implementation of cloud image target class.
 /// This class is a part of the cloud recognition feature.
 /// </summary>
-public class CloudRecoImageTargetImpl : TrackableImpl, ImageTarget
+public class CloudRecoImageTargetImpl : TrackableImpl, ImageTarget, Trackable
 {
     #region PUBLIC_METHODS
     /// <summary>

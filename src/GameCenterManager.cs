@@ -62,6 +62,13 @@ public partial class GameCenterManager : MonoBehaviour
 		}
 	}
 	
+	/// <summary>
+	/// Marks the frog as fed; feedingHistory is written by CheckFeedingPattern.
+	/// </summary>
+	private void setFeeding(bool _isFed){
+		frogBehaviour.isFed = _isFed;
+	}
+	
 	public void AddHit( bool _hasBoostBonus )
 	{		
 		DebugEditor.Log (11, "Throwned!");

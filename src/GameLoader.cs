@@ -11,10 +11,11 @@ public class GameLoader : MonoBehaviour {
 	private bool isObjectStarted = false;
 
 	/// <summary>
-	/// LoadResources is empty, so start-up immediately begins loading the main menu in the
-	/// background.
+	/// The device's loading animation is shown first; LoadResources is empty, so start-up then
+	/// immediately begins loading the main menu in the background.
 	/// </summary>
 	void Start () {
+		ActivateAnimObject();
 		LoadGame();
 	}
 	

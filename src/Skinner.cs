@@ -30,3 +30,8 @@ public class Skinner : MonoBehaviour
     {
     }
 }
+
+/// <summary>
+/// The two fonts that Skinner holds.
+/// </summary>
+public enum SkinFonts { GoodDog, SegoePrint }

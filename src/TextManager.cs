@@ -61,3 +61,11 @@ public class TextManager : MonoBehaviour
     {
     }
 }
+
+/// <summary>
+/// The game's languages, in the order of TextManager's string tables.
+/// </summary>
+public enum OmNomLanguages
+{
+    English, Russian, Chinese, Dutch, French, German, Italian, Japanese, Korean, Portuguese, Spanish
+}

@@ -73,3 +73,5 @@ public class TouchFlickListener : MonoBehaviour
     {
     }
 }
+
+public enum TouchModes { TM_REJECT, TM_ACCEPT }
