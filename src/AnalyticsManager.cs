@@ -176,26 +176,34 @@ public class AnalyticsManager : MonoBehaviour
     /// </summary>
     public static void _SettingBackPressed()
     {
+        AnalyticsSettingsScreen_BackButtonPressed();
     }
 
     public static void _ResetBackPressed()
     {
+        AnalyticsResetScreen_BackButtonPressed();
     }
 
     public static void _ResetYesPressed()
     {
+        AnalyticsResetScreen_YesButtonPressed();
     }
 
     public static void _ResetNoPressed()
     {
+        AnalyticsResetScreen_NoButtonPressed();
     }
     
     public static void _PrivacyTapped()
     {
+        AnalyticsSettingsScreen_PrivacyButtonPressed();
+        OpenPrivacyPolicy();
     }
     
     public static void _TermsTapped()
     {
+        AnalyticsSettingsScreen_TermsButtonPressed();
+        OpenTermsOfUse();
     }
     
     /// <summary>
@@ -203,130 +211,162 @@ public class AnalyticsManager : MonoBehaviour
     /// </summary>
     public static void _AnalyticsGameOverScreen_Shown(int points, int best)
     {
+        AnalyticsGameOverScreen_Shown(points, best);
     }
     
     public static void _AnalyticsGlobalAttr(int best, int timesPlayed)
     {
+        AnalyticsGlobalAttr(best, timesPlayed);
     }
     
     public static void _AnalyticsGameOverScreen_BannerShown(int bannerId)
     {
+        AnalyticsGameOverScreen_BannerShown(bannerId);
     }
 
     public static void _AnalyticsGameOverScreen_RefreshPressed()
     {
+        AnalyticsGameOverScreen_RefreshPressed();
     }
     
     public static void _AnalyticsGameOverScreen_BannerPressed(int bannerId)
     {
+        AnalyticsGameOverScreen_BannerPressed(bannerId);
     }
     
     public static void _AnalyticsGameOverScreen_HomePressed()
     {
+        AnalyticsGameOverScreen_HomePressed();
     }
     
     public static void _AnalyticsGameOverScreen_LeaderBoardPressed()
     {
+        AnalyticsGameOverScreen_LeaderBoardPressed();
     }
     
     public static void _AnalyticsGameOverScreen_AchievementsPressed()
     {
+        AnalyticsGameOverScreen_AchievementsPressed();
     }
     
     public static void _AnalyticsGameScreen_Shown()
     {
+        AnalyticsGameScreen_Shown();
     }
     
     public static void _AnalyticsGameScreen_FlickDone(int points) 
     {
+        AnalyticsGameScreen_FlickDone(points);
     }
     
     public static void _AnalyticsSettingsScreen_SoundButtonPressed()
     {
+        AnalyticsSettingsScreen_SoundButtonPressed();
     }
     
     public static void _AnalyticsSettingsScreen_MusicButtonPressed() 
     {
+        AnalyticsSettingsScreen_MusicButtonPressed();
     }
     
     public static void _AnalyticsSettingsScreen_LanguageButtonPressed()
     {
+        AnalyticsSettingsScreen_LanguageButtonPressed();
     }
     
     public static void _AnalyticsCreditsTapped()
     {
+        AnalyticsSettingsScreen_CreditsButtonPressed();
     }
 
     public static void _AnalyticsGameScreen_GetImagePressed()
     {
+        AnalyticsGameScreen_GetImagePressed();
     }
     
     public static void _AnalyticsMainMenu_Shown()
     {
+        AnalyticsMainMenu_Shown();
     }
     
     public static void _AnalyticsMainMenu_PlayPressed()
     {
+        AnalyticsMainMenu_PlayPressed();
     }
     
     public static void _AnalyticsMainMenu_FacebookPressed()
     {
+        AnalyticsMainMenu_FacebookPressed();
     }
     
     public static void _AnalyticsMainMenu_SettingsPressed()
     {
+        AnalyticsMainMenu_SettingsPressed();
     }
     
     public static void _AnalyticsMainMenu_DownloadPressed()
     {
+        AnalyticsMainMenu_DownloadPressed();
     }
     
     public static void _AnalyticsGameScreen_GetImageShown()
     {
+        AnalyticsGameScreen_GetImageShown();
     }
     
     public static void _AnalyticsGameScreen_PausePressed()                    
     { 
+        AnalyticsGameScreen_PausePressed();
     }
     
     public static void _AnalyticsGameScreen_PhotoPressed()                    
     { 
+        AnalyticsGameScreen_PhotoPressed();
     }
     
     public static void _AnalyticsGameScreen_RestartPressed()                  
     { 
+        AnalyticsGameScreen_RestartPressed();
     }
     
     public static void _AnalyticsGameScreen_HomeBtPressed()                   
     { 
+        AnalyticsGameScreen_HomeBtPressed();
     }
     
     public static void _AnalyticsGameScreen_MuteBtPressed()                   
     { 
+        AnalyticsGameScreen_MuteBtPressed();
     }
     
     public static void _AnalyticsGameScreen_HelpBtPressed()                   
     { 
+        AnalyticsGameScreen_HelpBtPressed();
     }
     
     public static void _AnalyticsGameScreen_ResumeBtPressed()
     {
+        AnalyticsGameScreen_ResumeBtPressed();
     }
     
     public static void _AnalyticsSettingsScreen_AboutButtonPressed()                
     { 
+        AnalyticsSettingsScreen_AboutButtonPressed();
     }
     
     public static void _AnalyticsSettingsScreen_ResetButtonPressed()                
     { 
+        AnalyticsSettingsScreen_ResetButtonPressed();
     }
 
     public static void _AnalyticsSettingsScreen_LeaderbButtonPressed()             
     { 
+        AnalyticsSettingsScreen_LeaderbButtonPressed();
     }
     
     public static void _AnalyticsSettingsScreen_AchievButtonPressed()                
     { 
+        AnalyticsSettingsScreen_AchievButtonPressed();
     }
 
     /// <summary>
@@ -334,38 +374,47 @@ public class AnalyticsManager : MonoBehaviour
     /// </summary>
     public static void _AnalyticsDownloadScreen_ClosePressed(int _screenId)
     {
+        AnalyticsDownloadScreen_ClosePressed(_screenId);
     }
     
     public static void _AnalyticsDownloadScreen_AlreadyGotPressed()
     {
+        AnalyticsDownloadScreen_AlreadyGotPressed();
     }
     
     public static void _AnalyticsDownloadScreen_GetBtPressed()
     {
+        AnalyticsDownloadScreen_GetBtPressed();
     }
     
     public static void _AnalyticsDownloadScreen_DeviceBtPressed()
     {
+        AnalyticsDownloadScreen_DeviceBtPressed();
     }
     
     public static void _AnalyticsDownloadScreen_PrinterBtPressed()
     {
+        AnalyticsDownloadScreen_PrinterBtPressed();
     }
     
     public static void _AnalyticsDownloadScreen_DldPrintPressed()
     {
+        AnalyticsDownloadScreen_DldPrintPressed();
     }
     
     public static void _AnalyticsDownloadScreen_DldOpenPrintPressed()
     {
+        AnalyticsDownloadScreen_DldOpenPrintPressed();
     }
     
     public static void _AnalyticsDownloadScreen_ForwardPressed()
     {
+        AnalyticsDownloadScreen_ForwardPressed();
     }
     
     public static void _AnalyticsDownloadScreen_PlayPressed(int _screenId)
     {
+        AnalyticsDownloadScreen_PlayPressed(_screenId);
     }
 	#endregion
 }

@@ -57,17 +57,21 @@ public class BannerSystemManager : MonoBehaviour
     /// </summary>
     public static void BSInitialize()
     {
+        BannerSystemInitialize();
     }
     
     public static void BSGetInterstitialBanner()
     {
+        BannerSystemGetInterstitialBanner();
     }
 
     public static void BSInterstitialsBannerClicked()
     {
+        BannerSystemInterstitialsBannerClicked();
     }
     
     public static void BSBannerClicked()
     {
+        BannerSystemBannerClicked();
     }
 }

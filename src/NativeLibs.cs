@@ -1,4 +1,5 @@
 using UnityEngine;
+using System.IO;
 using System.Runtime.InteropServices;
 
 /// <summary>
@@ -7,6 +8,11 @@ using System.Runtime.InteropServices;
 /// </summary>
 public class NativeLibs : MonoBehaviour 
 {
+    /// <summary>
+    /// The printable marker image, shipped in StreamingAssets.
+    /// </summary>
+    private const string IMAGE_TARGET_FILE = "ImageTarget.png";
+
     [DllImport ("__Internal")]
     private static extern void ShareFacebook();
     
@@ -52,6 +58,7 @@ public class NativeLibs : MonoBehaviour
     
     public static void GoToFacebook()
     {
+        ShareFacebook();
     }
     
     /// <summary>
@@ -60,33 +67,41 @@ public class NativeLibs : MonoBehaviour
     /// </summary>
     public static void _DisableAutoLockScreen()
     {
+        DisableAutoLockScreen();
     }
     
     public static void _EnableAutoLockScreen()
     {
+        EnableAutoLockScreen();
     }
     
     public static void PrintTapped()
     {
+        OpenBrowserWithImageTarget();
     }
     
     public static void DownloadTapped()
     {
+        SaveImageTargetInGallery(Path.Combine(Application.streamingAssetsPath, IMAGE_TARGET_FILE));
     }
     
     public static void SaveToCameraRoll(string _path)
     {
+        SaveScreenshotToCameraRoll(_path);
     }
 
     public static void _ChangeLanguage(string lang)
     {
+        ChangeLanguage(lang);
     }
 
     public static void _ShowAchievements()
     {
+        ShowAchievements();
     }
     
     public static void _ShowLeaderboard()
     {
+        ShowLeaderboard();
     }
 }

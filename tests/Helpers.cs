@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using UnityEngine;
 using Xunit;
 
@@ -37,6 +38,21 @@ public abstract class EngineTest
     {
         _type.GetField(_field, BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, _value);
     }
+
+    /// <summary>
+    /// The lines that the native side's stand-in wrote while the action ran.
+    /// </summary>
+    protected static string[] NativeCalls(Action _action)
+    {
+        string log = Path.Combine(Path.GetTempPath(), "ios-host-" + Environment.ProcessId + ".log");
+        File.WriteAllText(log, "");
+        setenv("IOS_HOST_LOG", log, 1);
+        _action();
+        return File.ReadAllLines(log);
+    }
+
+    [DllImport("libc")]
+    private static extern int setenv(string _name, string _value, int _overwrite);
 
     protected static object GetPrivate(object _target, string _field)
     {
