@@ -6,6 +6,8 @@ using UnityEngine;
 /// </summary>
 public class CloudRecoImageTargetImpl : TrackableImpl, ImageTarget, Trackable
 {
+    private Vector2 mSize;
+
     #region PUBLIC_METHODS
     /// <summary>
     /// Set new size of the cloud image target
@@ -13,6 +15,7 @@ public class CloudRecoImageTargetImpl : TrackableImpl, ImageTarget, Trackable
     /// <param name="size">New image target size</ param>
     public new void SetSize(Vector2 size)
     {
+        mSize = size;
     }
     #endregion // PUBLIC_METHODS
 

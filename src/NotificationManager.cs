@@ -13,10 +13,13 @@ public class NotificationManager : MonoBehaviour
 
     private void Awake()
     {
+        instance = this;
     }
 
     public void SendMessageToListeners(string message, object messageValue) 
     {
+        foreach (GameObject listener in listeners)
+            listener.SendMessage(message, messageValue, SendMessageOptions.DontRequireReceiver);
     }
     
     /// <summary>
@@ -24,5 +27,6 @@ public class NotificationManager : MonoBehaviour
     /// </summary>
     public static void SSendMessageToListeners(string message, object messageValue)
     {
+        instance.SendMessageToListeners(message, messageValue);
     }	
 }

@@ -10,13 +10,22 @@ public class ParticleController : MonoBehaviour
 
     private void Start()
     {
+        particleObject.active = false;
     }
 
+    /// <summary>
+    /// The spots are the first positionsCount children of this object; scores take them in turn.
+    /// </summary>
     public void ShowParticle(int scoreNumber)
     {
+        particleObject.transform.position = transform.GetChild(scoreNumber % positionsCount).position;
+        // Shown afresh, so the effect starts over.
+        particleObject.active = false;
+        particleObject.active = true;
     }
 
     private void OnGameRestart()
     {
+        particleObject.active = false;
     }
 }

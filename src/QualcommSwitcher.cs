@@ -12,13 +12,16 @@ public class QualcommSwitcher : MonoBehaviour
     
     public void Start()
     {
+        instance = this;
     }
 
     public static void EnableQualcomm()
     {
+        instance.qcarBehaviour.enabled = true;
     }
     
     public static void DisableQualcomm()
     {
+        instance.qcarBehaviour.enabled = false;
     }
 }

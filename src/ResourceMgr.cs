@@ -7,6 +7,7 @@ public class ResourceMgr : Object
 {
     public static void UnloadAsset(Object _object)
     {
+        Resources.UnloadAsset(_object);
     }
 }
 

@@ -18,6 +18,10 @@ public class ScreenSwitcher : MonoBehaviour
 
     public static void SwitchScreen(GameObject _fromScreen, GameObject _toScreen)
     {
+        fromScreen = _fromScreen;
+        toScreen = _toScreen;
+        isOneScreen = false;
+        needSwitch = true;
     }
     
     /// <summary>
@@ -25,9 +29,26 @@ public class ScreenSwitcher : MonoBehaviour
     /// </summary>
     public static void SwitchScreen(GameObject _fromScreen)
     {
+        fromScreen = _fromScreen;
+        toScreen = null;
+        isOneScreen = true;
+        needSwitch = true;
     }
     
     private void OnGUI()
     {
+        if (!needSwitch)
+            return;
+
+        waitingFrames++;
+        if (waitingFrames >= waitFrames)
+        {
+            fromScreen.active = false;
+            if (!isOneScreen)
+                toScreen.active = true;
+
+            needSwitch = false;
+            waitingFrames = 0;
+        }
     }
 }

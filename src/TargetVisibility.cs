@@ -15,17 +15,27 @@ public class TargetVisibility : MonoBehaviour, ITrackableEventHandler
 
     private void Start()
     {
+        mTrackableBehaviour = GetComponent<TrackableBehaviour>();
+        mTrackableBehaviour.RegisterTrackableEventHandler(this);
     }
 
     public void OnTrackableStateChanged(TrackableBehaviour.Status previousStatus, TrackableBehaviour.Status newStatus)
     {
+        if (newStatus == TrackableBehaviour.Status.DETECTED || newStatus == TrackableBehaviour.Status.TRACKED)
+            OnTrackingFound();
+        else
+            OnTrackingLost();
     }
     
     private void OnTrackingFound() 
     {
+        omNomRenderer.enabled = true;
+        notificationManager.SendMessageToListeners("OnTrackingFound", null);
     }
     
     private void OnTrackingLost()
     {
+        omNomRenderer.enabled = false;
+        notificationManager.SendMessageToListeners("OnTrackingLost", null);
     }
 }
