@@ -21,46 +21,73 @@ public class SoundManager : MonoBehaviour
 
     private void Start()
     {
+        instance = this;
+        gameObject.GetComponent<AudioSource>().mute = !isAudioEnabled;
+
+        if (!canMusicPlay)
+        {
+            gameObject.GetComponent<AudioSource>().clip = menuMusic;
+            gameObject.GetComponent<AudioSource>().loop = true;
+            PlayMusic();
+            canMusicPlay = true;
+        }
     }
     
     public static void SwitchAudio()
     {
+        isAudioEnabled = !isAudioEnabled;
+        instance.gameObject.GetComponent<AudioSource>().mute = !isAudioEnabled;
     }
     
     public void PlayAudioOneShot(AudioClip _audio)
     {
+        gameObject.GetComponent<AudioSource>().PlayOneShot(_audio);
     }
     
     public void PlayAudioStopOthers(AudioClip _audio)
     {
+        gameObject.GetComponent<AudioSource>().Stop();
+        gameObject.GetComponent<AudioSource>().PlayOneShot(_audio);
     }
 
     public static void PlayButtonAudioStatic()
     {
+        instance.PlayButtonAudio();
     }
     
     public void PlayButtonAudio()
     {
+        PlayAudioOneShot(buttonAudio);
     }
 
     public void PlayCameraAudio()
     {
+        PlayAudioOneShot(cameraAudio);
     }
 
     public void PlayMusic()
     {
+        gameObject.GetComponent<AudioSource>().Play();
+        isMusicStopped = false;
     }
     
     public void StopMusic()
     {
+        musicCurrentLength = gameObject.GetComponent<AudioSource>().time;
+        gameObject.GetComponent<AudioSource>().Pause();
+        isMusicStopped = true;
     }
     
     public void TurnOnMusic()
     {
+        gameObject.GetComponent<AudioSource>().mute = false;
+        isAudioEnabled = true;
     }
     
     public void TurnOffMusic()
     {
+        gameObject.GetComponent<AudioSource>().mute = true;
+        isAudioEnabled = false;
     }
     
     /// <summary>
@@ -68,5 +95,13 @@ public class SoundManager : MonoBehaviour
     /// </summary>
     void OnApplicationPause (bool _isPaused)
     {
+        // Skipped when StopMusic paused the music on purpose.
+        if (!isMusicStopped && _isPaused)
+        {
+            gameObject.GetComponent<AudioSource>().clip = menuMusic;
+            TurnOnMusic();
+            gameObject.GetComponent<AudioSource>().time = musicCurrentLength;
+            PlayMusic();
+        }
     }
 }
