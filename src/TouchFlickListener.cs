@@ -51,26 +51,83 @@ public class TouchFlickListener : MonoBehaviour
 
     private void Start()
     {
+        Reset();
     }
 
     private void Update()
     {
+        if (touchMode == TouchModes.TM_REJECT || Input.touchCount == 0)
+            return;
+
+        Touch touch = Input.GetTouch(0);
+        switch (touch.phase)
+        {
+            case TouchPhase.Began:
+                Reset();
+                isTouchBegan = true;
+                startFingerX = touch.position.x;
+                startFingerY = touch.position.y;
+                touchBeganTime = Time.time;
+                touchStartMovingTime = Time.time;
+                break;
+            case TouchPhase.Moved:
+                isTouchMoved = true;
+                SaveTouchInfo(touch);
+                break;
+            case TouchPhase.Ended:
+                EndTouch(touch);
+                break;
+            case TouchPhase.Canceled:
+                Reset();
+                break;
+        }
     }
 
     public void Reset()
     {
+        isTouchBegan = false;
+        isTouchMoved = false;
+        isTouchEnded = false;
+        speedArray.Clear();
+        distArray.Clear();
+        timeArray.Clear();
+        TouchStrength = 0.0F;
     }
 
+    /// <summary>
+    /// A flick took no longer than maxFlickTime and is at least MIN_SPEED fast; its speed is the
+    /// TouchStrength.
+    /// </summary>
     private void EndTouch(Touch touch)
     {
+        endFingerX = touch.position.x;
+        endFingerY = touch.position.y;
+        touchDistance = 0.0F;
+        foreach (float distance in distArray)
+            touchDistance += distance;
+        touchDeltaTime = Time.time - touchStartMovingTime;
+        isTouchEnded = true;
+
+        float speed = touchDistance / touchDeltaTime;
+        if (touchDeltaTime <= maxFlickTime && speed >= MIN_SPEED)
+            TouchStrength = speed;
     }
     
+    /// <summary>
+    /// Distances are shares of the screen's height.
+    /// </summary>
     private void SaveTouchInfo(Touch touch)
     {
+        float distance = touch.deltaPosition.magnitude / Screen.height;
+        distArray.Add(distance);
+        timeArray.Add(touch.deltaTime);
+        speedArray.Add(distance / touch.deltaTime);
     }
     
     public void ChangeTouchMode(TouchModes _touchMode)
     {
+        touchMode = _touchMode;
+        Reset();
     }
 }
 
