@@ -16,18 +16,28 @@ public class Skinner : MonoBehaviour
 
     private void Awake()
     {
+        instance = this;
+        if (skin == null)
+            skin = ScriptableObject.CreateInstance<GUISkin>();
     }
     
     public static void UnloadSkin()
     {
+        ResourceMgr.UnloadAsset(skin);
+        skin = null;
     }
     
     public static void LoadFont(SkinFonts _font)
     {
+        instance.currentFont = _font == SkinFonts.GoodDog ? instance.goodDog : instance.segoePrint;
+        ApplyFontToStyles(instance.currentFont);
     }
     
     private static void ApplyFontToStyles(Font _font)
     {
+        skin.font = _font;
+        foreach (GUIStyle style in skin.customStyles)
+            style.font = _font;
     }
 }
 

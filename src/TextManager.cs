@@ -32,22 +32,54 @@ public class TextManager : MonoBehaviour
 	
 	private void Awake()
 	{
+		if (PlayerPrefs.HasKey(StringKeys.SYS_LANGUAGE))
+		{
+			currentLanguage = (OmNomLanguages)PlayerPrefs.GetInt(StringKeys.SYS_LANGUAGE);
+			LoadCurrentLanguage();
+		}
+		else
+			LoadDefaultLanguage();
 	}
 
     private void LoadDefaultLanguage()
     {
+        currentLanguage = OmNomLanguages.English;
+        LoadCurrentLanguage();
     }
     
     public void ChangeLanguage(OmNomLanguages _language)
     {
+        currentLanguage = _language;
+        PlayerPrefs.SetInt(StringKeys.SYS_LANGUAGE, (int)_language);
+        LoadCurrentLanguage();
     }
 
+	/// <summary>
+	/// GoodDog has Latin letters only; the other scripts take SegoePrint.
+	/// </summary>
 	private void CheckAndChangeFont(OmNomLanguages _language)
 	{
+		switch (_language)
+		{
+			case OmNomLanguages.Russian:
+			case OmNomLanguages.Chinese:
+			case OmNomLanguages.Japanese:
+			case OmNomLanguages.Korean:
+				Skinner.LoadFont(SkinFonts.SegoePrint);
+				break;
+			default:
+				Skinner.LoadFont(SkinFonts.GoodDog);
+				break;
+		}
 	}
     
     private void LoadCurrentLanguage()
     {
+        TextAsset[] tables = new TextAsset[LANGUAGE_COUNT] { englishStrings, russianStrings, chineseStrings, dutchStrings,
+            frenchStrings, germanStrings, italianStrings, japaneseStrings, koreanStrings, portugueseStrings, spanishStrings };
+        LoadStrings(tables[(int)currentLanguage]);
+        CheckAndChangeFont(currentLanguage);
+        ChangeLanguageInObjc();
     }
 
     /// <summary>
@@ -55,10 +87,23 @@ public class TextManager : MonoBehaviour
     /// </summary>
     public static void ChangeLanguageInObjc()
     {
+        NativeLibs._ChangeLanguage(currentLanguage.ToString());
     }
     
+    /// <summary>
+    /// One KEY=text pair a line; blank lines are skipped.
+    /// </summary>
     private void LoadStrings(TextAsset textAsset)
     {
+        textTable = new Hashtable();
+        foreach (string line in textAsset.text.Split('\n'))
+        {
+            string entry = line.Trim();
+            if (entry.Length == 0)
+                continue;
+            int separator = entry.IndexOf('=');
+            textTable[entry.Substring(0, separator)] = entry.Substring(separator + 1);
+        }
     }
 }
 
