@@ -143,8 +143,8 @@ namespace UnityEngine
 
         public void SendMessage(string _method, object _value, SendMessageOptions _options)
         {
-            foreach (Component component in components.ToArray())
-                Engine.Send(component, _method, _value);
+            foreach (MonoBehaviour behaviour in components.OfType<MonoBehaviour>().ToArray())
+                Engine.Send(behaviour, _method, _value);
         }
 
         private static void Wake(Component _component)
