@@ -76,16 +76,20 @@ public class GUISoundManager:MonoBehaviour
 
 	void OnApplicationPause (bool _isPaused)
 	{
-		// Skipped when StopMusic paused the music on purpose.
+		// Skipped when StopMusic paused the music on purpose; a pause keeps the position, a resume plays on from it.
 		if(isMusicStopped==false)
 		{
 			if(_isPaused == true)
+				musicCurrentLength = GameObject.Find  ("AudioSource").GetComponent<AudioSource> ().time;
+			else
 			{
 				// This needs a scene object named "AudioSource" that carries this component.
 				GUISoundManager gsm = GameObject.Find  ("AudioSource").GetComponent<GUISoundManager> ();
 				GameObject.Find  ("AudioSource").GetComponent<AudioSource> ().clip = gsm.menuMusic;
-				GameObject.Find  ("AudioSource").GetComponent<GUISoundManager> ().TurnOnMusic ();
-				// The position is set before PlayMusic so playback resumes where it was saved.
+				// The player's choice to keep the music off stands.
+				if(isAudioEnabled)
+					GameObject.Find  ("AudioSource").GetComponent<GUISoundManager> ().TurnOnMusic ();
+				// The position saved at the pause is set before PlayMusic so playback resumes there.
 				GameObject.Find  ("AudioSource").GetComponent<AudioSource> ().time = musicCurrentLength;
 				GameObject.Find  ("AudioSource").GetComponent<GUISoundManager> ().PlayMusic ();
 			}

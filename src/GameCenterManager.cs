@@ -19,8 +19,8 @@ public partial class GameCenterManager : MonoBehaviour
 	private bool[]	  feedingHistory    = {false, false, false, false, false, false, false, false, false, false};
 	private int   	  currentFeedingIndex =0;
 	/// <summary>
-	/// The flag is static so login state outlives scene reloads, but it is set only by HandleAuth
-	/// and never cleared.
+	/// The flag is static so login state outlives scene reloads; each authentication sets it to
+	/// its result.
 	/// </summary>
 	private static bool     isLogined         =false;
 
@@ -37,13 +37,9 @@ public partial class GameCenterManager : MonoBehaviour
 		DebugEditor.Log (11, "Reset status: " + (success ? "ok" : "fail" ) );
 	}
 									
-	/// <summary>
-	/// The flag is set even when success is false, so later reports are attempted without a
-	/// confirmed login.
-	/// </summary>
 	private void HandleAuth(bool success){
 		DebugEditor.Log (11, "Authentication status: " + (success ? "ok" : "fail") );
-		isLogined = true;
+		isLogined = success;
 	}
 	
 	/// <summary>
@@ -208,11 +204,11 @@ public partial class GameCenterManager : MonoBehaviour
 	
 	private static void HandleStartAuth(bool success) { 
 		DebugEditor.Log (11, "GC status" + (success ? "1" : "0" ) );
-		
+		isLogined = success;
 	}
 
 	private static void HandleResetAuth(bool success) { 
 		DebugEditor.Log (11, "GC status" + (success ? "1" : "0" ) );
-		
+		isLogined = success;
 	}
 }

@@ -95,11 +95,15 @@ public class SoundManager : MonoBehaviour
     /// </summary>
     void OnApplicationPause (bool _isPaused)
     {
-        // Skipped when StopMusic paused the music on purpose.
+        // Skipped when StopMusic paused the music on purpose; a pause keeps the position, a resume plays on from it.
         if (!isMusicStopped && _isPaused)
         {
+            musicCurrentLength = gameObject.GetComponent<AudioSource>().time;
+        }
+        else if (!isMusicStopped)
+        {
             gameObject.GetComponent<AudioSource>().clip = menuMusic;
-            TurnOnMusic();
+            gameObject.GetComponent<AudioSource>().mute = !isAudioEnabled;
             gameObject.GetComponent<AudioSource>().time = musicCurrentLength;
             PlayMusic();
         }

@@ -57,6 +57,7 @@ namespace UnityEngine
             GUI.labels.Clear();
             PlayerPrefs.values.Clear();
             Application.loadingLevel = null;
+            Social.localUser.declines = false;
         }
 
         private static List<MonoBehaviour> Behaviours()
@@ -507,12 +508,17 @@ namespace UnityEngine
 
 namespace UnityEngine.SocialPlatforms
 {
+    /// <summary>
+    /// Login succeeds unless a test sets declines, as when offline or when the user says no.
+    /// </summary>
     public class LocalUser
     {
+        public bool declines;
+
         public void Authenticate(Action<bool> _callback)
         {
             Debug.Log("Authenticate");
-            _callback(true);
+            _callback(!declines);
         }
     }
 }

@@ -43,20 +43,23 @@ public class GUISoundManagerTests : EngineTest
     }
 
     [Fact]
-    public void StopMusicKeepsThePositionThatThePauseBringsBack()
+    public void AResumePlaysOnFromThePauseAndKeepsTheMusicOffUnlessStoppedOnPurpose()
     {
         source.time = 12;
-        sound.StopMusic();
-        Assert.False(source.isPlaying);
-
-        sound.PlayMusic();
-        sound.PlayButtonAudio();
-        source.time = 0;
         Engine.ApplicationPause(true);
+        Assert.True(source.mute);
 
+        source.clip = button;
+        source.time = 0;
+        Engine.ApplicationPause(false);
         Assert.Same(music, source.clip);
         Assert.Equal(12, source.time);
         Assert.True(source.isPlaying);
-        Assert.False(source.mute);
+        Assert.True(source.mute);
+
+        sound.StopMusic();
+        Engine.ApplicationPause(true);
+        Engine.ApplicationPause(false);
+        Assert.False(source.isPlaying);
     }
 }

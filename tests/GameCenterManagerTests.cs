@@ -16,25 +16,28 @@ public class GameCenterManagerTests : EngineTest
         Engine.Frame();
     }
 
-    private void LogIn()
-    {
-        Printed(() => manager.AddFlick());
-    }
-
     [Fact]
-    public void WhileNotLoggedInAnAchievementIsDroppedAndLoginIsAsked()
+    public void StartLogsInAndAfterAFailedLoginReportsWaitForOneThatSucceeds()
     {
-        string printed = Printed(() => manager.AddFlick());
+        Assert.Contains("ReportProgress achievement_obsessed 100", Printed(() => manager.AddFlick()));
 
-        Assert.DoesNotContain("ReportProgress", printed);
-        Assert.Contains("Authenticate", printed);
+        Social.localUser.declines = true;
+        manager.Reset();
+        for (int i = 0; i < 2; i++)
+        {
+            string printed = Printed(() => manager.AddFlick());
+            Assert.DoesNotContain("ReportProgress", printed);
+            Assert.Contains("Authenticate", printed);
+        }
+
+        Social.localUser.declines = false;
+        Printed(() => manager.AddFlick());
         Assert.Contains("ReportProgress achievement_obsessed 100", Printed(() => manager.AddFlick()));
     }
 
     [Fact]
     public void TheStreakTiersAreReportedAndAMissEndsTheStreak()
     {
-        LogIn();
         Assert.DoesNotContain("ReportProgress", Printed(() => { manager.AddHit(false); manager.AddHit(false); }));
         Assert.Contains("achievement_slick", Printed(() => manager.AddHit(false)));
         Assert.Contains("achievement_dashing", Printed(() => manager.AddHit(false)));
@@ -50,7 +53,6 @@ public class GameCenterManagerTests : EngineTest
     [Fact]
     public void FinickyOnceTenHitsFillTheHistory()
     {
-        LogIn();
         for (int i = 0; i < 9; i++)
             Assert.DoesNotContain("achievement_finicky", Printed(() => manager.AddHit(false)));
         Assert.Contains("achievement_finicky", Printed(() => manager.AddHit(false)));
@@ -59,14 +61,12 @@ public class GameCenterManagerTests : EngineTest
     [Fact]
     public void ASuperHitGivesTheBoost()
     {
-        LogIn();
         Assert.Contains("achievement_boost", Printed(() => manager.AddSuperHit()));
     }
 
     [Fact]
     public void EveryScoreThresholdReachedIsReportedWithTheHighScore()
     {
-        LogIn();
         string printed = Printed(() => manager.ReportTotalScoreToGameCenter(60));
 
         Assert.Contains("achievement_molitovcoctail", printed);

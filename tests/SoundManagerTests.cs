@@ -56,20 +56,23 @@ public class SoundManagerTests : EngineTest
     }
 
     [Fact]
-    public void StopMusicKeepsThePositionThatThePauseBringsBackUnlessStoppedOnPurpose()
+    public void AResumePlaysOnFromThePauseAndKeepsTheMusicOffUnlessStoppedOnPurpose()
     {
         source.time = 12;
-        sound.StopMusic();
         Engine.ApplicationPause(true);
-        Assert.False(source.isPlaying);
+        Assert.True(source.mute);
 
-        sound.PlayMusic();
         source.clip = button;
         source.time = 0;
-        Engine.ApplicationPause(true);
+        Engine.ApplicationPause(false);
         Assert.Same(music, source.clip);
         Assert.Equal(12, source.time);
         Assert.True(source.isPlaying);
-        Assert.False(source.mute);
+        Assert.True(source.mute);
+
+        sound.StopMusic();
+        Engine.ApplicationPause(true);
+        Engine.ApplicationPause(false);
+        Assert.False(source.isPlaying);
     }
 }
