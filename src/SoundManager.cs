@@ -96,11 +96,14 @@ public class SoundManager : MonoBehaviour
     void OnApplicationPause (bool _isPaused)
     {
         // Skipped when StopMusic paused the music on purpose; a pause keeps the position, a resume plays on from it.
-        if (!isMusicStopped && _isPaused)
+        if (isMusicStopped)
+            return;
+
+        if (_isPaused)
         {
             musicCurrentLength = gameObject.GetComponent<AudioSource>().time;
         }
-        else if (!isMusicStopped)
+        else
         {
             gameObject.GetComponent<AudioSource>().clip = menuMusic;
             gameObject.GetComponent<AudioSource>().mute = !isAudioEnabled;
