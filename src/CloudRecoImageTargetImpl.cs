@@ -13,7 +13,7 @@ public class CloudRecoImageTargetImpl : TrackableImpl, ImageTarget, Trackable
     /// Set new size of the cloud image target
     /// </summary>
     /// <param name="size">New image target size</ param>
-    public new void SetSize(Vector2 size)
+    public void SetSize(Vector2 size)
     {
         mSize = size;
     }
