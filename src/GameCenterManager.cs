@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 using UnityEngine.SocialPlatforms;
 
-public partial class GameCenterManager : MonoBehaviour 
+public class GameCenterManager : MonoBehaviour 
 {
 	public FrogBehaviour frogBehaviour;
 	
